@@ -7,7 +7,7 @@ public class HighlightableObject : MonoBehaviour {
 
 	public void ConstantSwitch () { constantly = !constantly; }
 
-	public void ConstantSwitchImmediate () { constantly = !constantly; level = constantly ? 1 : 0; }
+	public void ConstantSwitchImmediate () { ConstantSwitch(); level = constantly ? 1 : 0; }
 
 	public void Off () { constantly = false; level = 0; }
 
